@@ -101,6 +101,7 @@ namespace Model.Tests
                 new Var { NickName = "kLength", Value = "600" },
                 new Var { NickName = "kLength", Value = "720" },
                 new Var { NickName = "kWidth", Value = "560" });
+            Assert.Equal(720, part.getCutLength());
             Assert.Equal(560, part.getCutDepth());
             Assert.Equal(0, Part(new Var { Name = "kWidth", NickName = "w", Value = "9" }).getCutDepth());
         }
