@@ -50,6 +50,11 @@ namespace Model.Tests
             Assert.Contains("<Object class=\"Board\"", xml);
             Assert.Contains("<Drill Diam=\"5\" Length=\"32\"", xml);
             Assert.Contains("<Memo>note</Memo>", xml);
+
+            var unwritable = Scene();
+            unwritable.OrderCode = "A\u0001";
+            Assert.ThrowsAny<Exception>(() => LocalCacheFactoy.ToFile(path, unwritable));
+            Assert.Equal(xml, File.ReadAllText(path));
         }
 
         [Fact]
@@ -91,6 +96,9 @@ namespace Model.Tests
             LocalCacheFactoy.ListToFile(path, new List<GoodsData> { new GoodsData { PartsName = "a" }, new GoodsData { PartsName = "b" } });
             var list = LocalCacheFactoy.ListFromFile<GoodsData>(path);
             Assert.Equal(new[] { "a", "b" }, list.ConvertAll(g => g.PartsName));
+
+            Assert.ThrowsAny<Exception>(() => LocalCacheFactoy.ListToFile(path, new List<GoodsData> { new GoodsData { PartsName = "c\u0001" } }));
+            Assert.Equal(2, LocalCacheFactoy.ListFromFile<GoodsData>(path).Count);
         }
 
         [Fact]

@@ -30,10 +30,13 @@ namespace LocalCache
         public static void ListToFile<T>(string path, List<T> obj)
         {
             var seri = new XmlSerializerFactory().CreateSerializer(typeof(List<T>), new Type[] { typeof(T) });
-            // FileMode.Create truncates an existing file before writing.
+            // Serialized into memory first, so a failure leaves an existing file as it was;
+            // FileMode.Create then truncates it before writing.
+            var ms = new MemoryStream();
+            seri.Serialize(ms, obj);
             using (var fs = File.Open(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, path), FileMode.Create))
             {
-                seri.Serialize(fs, obj);
+                ms.WriteTo(fs);
                 fs.Flush();
             }
         }
@@ -74,17 +77,19 @@ namespace LocalCache
             var seri = new XmlSerializerFactory().CreateSerializer(typeof(T));
             try
             {
-                // The file is truncated before serialization starts, so a failure midway leaves it
-                // empty or partial, and the catch hides the error.
+                // Serialized into memory before the file is truncated, so a failure leaves it as it
+                // was, and the catch passes the error on to the caller.
+                var ms = new MemoryStream();
+                seri.Serialize(ms, obj);
                 using (var fs = File.Open(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, path), FileMode.Create))
                 {
-                    seri.Serialize(fs, obj);
+                    ms.WriteTo(fs);
                     fs.Flush();
                 }
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
     }
