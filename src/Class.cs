@@ -278,8 +278,7 @@ namespace Model
         {
             // Each point needs at least three entries, read as X, Y, Z. For example, (0,0,0) and
             // (3,4,0) give 5.
-            double s = Math.Sqrt(Math.Abs(Math.Pow((Fpoint[0] - Spoint[0]), 2) + Math.Pow((Fpoint[1] - Spoint[1]), 2) + Math.Pow((Fpoint[2] - Spoint[2]), 2)));
-            return s;
+            return Math.Sqrt(Math.Abs(Math.Pow((Fpoint[0] - Spoint[0]), 2) + Math.Pow((Fpoint[1] - Spoint[1]), 2) + Math.Pow((Fpoint[2] - Spoint[2]), 2)));
         }
 
         /// <summary>
@@ -294,8 +293,7 @@ namespace Model
             // example, d=(0,0,0), f=(1,0,0), b=(0,1,0) gives (1+1-2)/(2·1·1)=0, which is 90. If
             // dpoint coincides with another point, 0/0 gives NaN. Rounding that pushes the ratio
             // past ±1 also makes Acos return NaN.
-            double angle = Math.Acos((Math.Pow(d, 2) + Math.Pow(f, 2) - Math.Pow(a, 2)) / (2 * d * f)) * 180 / Math.PI;
-            return angle;
+            return Math.Acos((Math.Pow(d, 2) + Math.Pow(f, 2) - Math.Pow(a, 2)) / (2 * d * f)) * 180 / Math.PI;
         }
 
         /// <summary>
@@ -312,8 +310,7 @@ namespace Model
             // Sc is R/sin(x/2), so b equals R/tan(x/2). For example, x=90 and R=10 give Sc≈14.142
             // and b=10, returning {10, 90}. Collinear points (x=180) give b=0. When x is 0, the
             // division by sin(0) makes Sc infinite.
-            double[] arr = { b, 180 - x };
-            return arr;
+            return new double[] { b, 180 - x };
         }
     }
     /// <summary>

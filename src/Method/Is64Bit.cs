@@ -16,8 +16,7 @@ namespace Model.Method
         {
             // This reports the operating system, not the current process, so a 32-bit process on
             // 64-bit Windows still gets true.
-            bool bResult = Environment.Is64BitOperatingSystem;
-            return bResult;
+            return Environment.Is64BitOperatingSystem;
         }
     }
 
