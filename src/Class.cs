@@ -68,12 +68,12 @@ namespace Model
             get { return _transform; }
             set { _transform = value; }
         }
-        private string _class;
+        private string _crmClass;
         [XmlAttribute]
         public string CrmClass
         {
-            get { return _class; }
-            set { _class = value; }
+            get { return _crmClass; }
+            set { _crmClass = value; }
         }
         private string _basemat;
         [XmlAttribute]
@@ -82,12 +82,12 @@ namespace Model
             get { return _basemat; }
             set { _basemat = value; }
         }
-        private string _number;
+        private string _colorNumber;
         [XmlAttribute]
         public string ColorNumber
         {
-            get { return _number; }
-            set { _number = value; }
+            get { return _colorNumber; }
+            set { _colorNumber = value; }
         }
         private string _memo;
         /// <summary>
@@ -301,16 +301,16 @@ namespace Model
         /// </summary>
         public static double[] GetNewPoint(double[] dpoint, double[] fpoint, double[] bpoint, double R)
         {
-            // x is the angle at dpoint in degrees, in the range 0 to 180.
-            double x = Arc.CentralAngle(dpoint, fpoint, bpoint);
+            // The angle at dpoint in degrees, in the range 0 to 180.
+            double angle = Arc.CentralAngle(dpoint, fpoint, bpoint);
             //求出三角底边中间值            
-            double Sc = R / Math.Sin(Math.PI * x / 2 / 180);
+            double Sc = R / Math.Sin(Math.PI * angle / 2 / 180);
             //求出现在点距离中间点的距离
             double b = Math.Sqrt(Math.Abs(Math.Pow(Sc, 2) - Math.Pow(R, 2)));
-            // Sc is R/sin(x/2), so b equals R/tan(x/2). For example, x=90 and R=10 give Sc≈14.142
-            // and b=10, returning {10, 90}. Collinear points (x=180) give b=0. When x is 0, the
-            // division by sin(0) makes Sc infinite.
-            return new double[] { b, 180 - x };
+            // Sc is R/sin(angle/2), so b equals R/tan(angle/2). For example, angle=90 and R=10 give
+            // Sc≈14.142 and b=10, returning {10, 90}. Collinear points (angle=180) give b=0. When
+            // angle is 0, the division by sin(0) makes Sc infinite.
+            return new double[] { b, 180 - angle };
         }
     }
     /// <summary>
