@@ -17,8 +17,7 @@ namespace LocalCache
         {
             // Paths are resolved against the program's base directory, not the working directory.
             // This method has no catch, so a missing or malformed file throws to the caller.
-            var seri = new XmlSerializerFactory().CreateSerializer(typeof(List<T>), new Type[] { typeof(T)
-      });
+            var seri = new XmlSerializerFactory().CreateSerializer(typeof(List<T>), new Type[] { typeof(T) });
             using (var fs = File.OpenRead(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, path)))
             {
                 var obj = seri.Deserialize(fs);
