@@ -74,21 +74,14 @@ namespace LocalCache
                 File.Create(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, path)).Close();
             }
             var seri = new XmlSerializerFactory().CreateSerializer(typeof(T));
-            try
+            // Serialized into memory before the file is truncated, so a failure leaves it as it was
+            // and the error reaches the caller.
+            var ms = new MemoryStream();
+            seri.Serialize(ms, obj);
+            using (var fs = File.Open(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, path), FileMode.Create))
             {
-                // Serialized into memory before the file is truncated, so a failure leaves it as it
-                // was, and the catch passes the error on to the caller.
-                var ms = new MemoryStream();
-                seri.Serialize(ms, obj);
-                using (var fs = File.Open(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, path), FileMode.Create))
-                {
-                    ms.WriteTo(fs);
-                    fs.Flush();
-                }
-            }
-            catch (Exception)
-            {
-                throw;
+                ms.WriteTo(fs);
+                fs.Flush();
             }
         }
     }
